@@ -1,5 +1,5 @@
-// Stand-in for the unhollower and IL2CPP runtimes, which can't be had here: a class
-// pointer is a native string naming its class, and is its own type handle.
+// Stand-in for the unhollower and IL2CPP runtimes: a class pointer is a native
+// string naming its class, and is its own type handle.
 using System;
 using System.Runtime.InteropServices;
 
