@@ -17,7 +17,7 @@ namespace UnhollowerBaseLib
 
     public static class IL2CPP
     {
-        public static IntPtr GetIl2CppClass(string assembly, string space, string name) => Marshal.StringToHGlobalUni(assembly + "/" + space + "/" + name);
+        public static IntPtr GetIl2CppClass(string assembly, string namespaceName, string name) => Marshal.StringToHGlobalUni(assembly + "/" + namespaceName + "/" + name);
 
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => klass;
     }
